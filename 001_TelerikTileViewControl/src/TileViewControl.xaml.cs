@@ -2,11 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation.Internal;
-using Microsoft.LightSwitch.Presentation.Internal.DesignData;
 using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Behaviors;
-using Microsoft.LightSwitch.Presentation.Extensions;
 using Telerik.Windows.Controls;
 
 namespace TelerikTileViewControl

@@ -4,7 +4,6 @@ namespace LightSwitchApplication
 	using System.Diagnostics;
 	using Microsoft.LightSwitch;
 	using Microsoft.LightSwitch.Security;
-	using Microsoft.LightSwitch.Security.Server;
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

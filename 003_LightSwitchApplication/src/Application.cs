@@ -6,8 +6,6 @@ using Microsoft.LightSwitch.Client;
 using Microsoft.LightSwitch.Framework.Client;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Implementation;
-using Microsoft.LightSwitch.Utilities;
 
 namespace LightSwitchApplication
 {

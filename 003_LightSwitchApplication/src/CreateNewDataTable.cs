@@ -5,8 +5,6 @@ using System.Diagnostics;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
 using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Implementation;
-using Microsoft.LightSwitch.Utilities;
 
 namespace LightSwitchApplication
 {

@@ -6,7 +6,6 @@ namespace LightSwitchApplication
     using System.ComponentModel;
     using System.Diagnostics;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Threading;
     using System.Resources;
     using System.ComponentModel.Composition;
     
