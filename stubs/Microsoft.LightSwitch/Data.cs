@@ -79,7 +79,7 @@ namespace Microsoft.LightSwitch.Framework
         internal static Type ImplementationType => ApplicationProvider.Parts.GetExportedValues<ITypeMappingProvider>()
             .Select(provider => provider.GetImplementationType(typeof(TEntity))).First(type => type != null);
 
-        public TEntity AddNew() => (TEntity)Activator.CreateInstance(typeof(TEntity), this);
+        internal TEntity AddNew() => (TEntity)Activator.CreateInstance(typeof(TEntity), this);
 
         public IEnumerator<TEntity> GetEnumerator() =>
             Context.Rows(Name, ImplementationType).Select(Materialize).Where(entity => entity.State != EntityState.Deleted).ToList().GetEnumerator();

@@ -9,7 +9,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
-using System.Resources;
 using System.Xml.Linq;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Internal;
@@ -93,8 +92,6 @@ namespace Microsoft.LightSwitch.Model
 {
     public interface IModuleDefinitionLoader
     {
-        ResourceManager GetModelResourceManager();
-
         IEnumerable<Stream> LoadModelFragments();
     }
 
