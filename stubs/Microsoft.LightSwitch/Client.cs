@@ -168,7 +168,7 @@ namespace Microsoft.LightSwitch.Framework.Client
 
         public void DeleteSelected()
         {
-            var item = SelectedItem;
+            var item = SelectedItem ?? throw new InvalidOperationException("No row is selected.");
             item.Delete();
             items.Remove(item);
             collectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, item));

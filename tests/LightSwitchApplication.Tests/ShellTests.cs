@@ -30,9 +30,9 @@ public class ShellTests
             "error: There is no command named Nope." }, created[6..]);
 
         var ids = new DataWorkspace().ApplicationData.DataTables.Select(t => t.Id).ToList();
-        var edited = Shell("open EditableDataTablesGrid", $"select {ids.IndexOf(one) + 1}", "set Content edited", $"select {ids.IndexOf(two) + 1}", "delete",
+        var edited = Shell("open EditableDataTablesGrid", "delete", $"select {ids.IndexOf(one) + 1}", "set Content edited", $"select {ids.IndexOf(two) + 1}", "delete",
             "save", $"find {one}", $"get {one}", $"find {two}", $"get {two}");
-        Assert.Equal(new[] { $"Id={one} Header=one Content=edited", $"Id={one} Header=one Content=edited",
+        Assert.Equal(new[] { "error: No row is selected.", $"Id={one} Header=one Content=edited", $"Id={one} Header=one Content=edited",
             $"There is no DataTable with Id {two}.", $"error: DataTables_Single: no row has Id {two}." }, edited);
     }
 }
