@@ -206,16 +206,12 @@ namespace LightSwitchApplication
 
                 private static System.Exception _ShowCreateNewDataTable_CanInvoke(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    return true ? null : ex;
+                    return null;
                 }
 
                 private static void _ShowCreateNewDataTable_InvokeMethod(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool showRelatedItems = false;
-                    if (!showRelatedItems)
-                    {
-                        d.ShowScreen("LightSwitchApplication:CreateNewDataTable", () => CreateNewDataTable.CreateInstance(), args);
-                    }
+                    d.ShowScreen("LightSwitchApplication:CreateNewDataTable", () => CreateNewDataTable.CreateInstance(), args);
                 }
 
                 private static void _ShowEditableDataTablesGrid_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Data> c, Application.DetailsClass d, object sf)
@@ -225,16 +221,12 @@ namespace LightSwitchApplication
 
                 private static System.Exception _ShowEditableDataTablesGrid_CanInvoke(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    return true ? null : ex;
+                    return null;
                 }
 
                 private static void _ShowEditableDataTablesGrid_InvokeMethod(Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool showRelatedItems = false;
-                    if (!showRelatedItems)
-                    {
-                        d.ShowScreen("LightSwitchApplication:EditableDataTablesGrid", () => EditableDataTablesGrid.CreateInstance(), args);
-                    }
+                    d.ShowScreen("LightSwitchApplication:EditableDataTablesGrid", () => EditableDataTablesGrid.CreateInstance(), args);
                 }
                 
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Entry ShowCreateNewDataTable = new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<Application, Application.DetailsClass>.Entry("ShowCreateNewDataTable", _ShowCreateNewDataTable_Stub, _ShowCreateNewDataTable_CanInvoke, _ShowCreateNewDataTable_InvokeMethod);

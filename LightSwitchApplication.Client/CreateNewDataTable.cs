@@ -97,8 +97,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewDataTable_InvokeSavingEvent(CreateNewDataTable s)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
 
             private static void __CreateNewDataTable_InvokeSavedEvent(CreateNewDataTable s)
@@ -108,8 +107,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewDataTable_InvokeClosingEvent(CreateNewDataTable s)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
 
             private static void __CreateNewDataTable_InvokeCreated(CreateNewDataTable s)
@@ -122,8 +120,7 @@ namespace LightSwitchApplication
 
             private static bool __CreateNewDataTable_InvokeSaveErrorEvent(CreateNewDataTable s, System.Exception ex)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
 
             public DetailsClass()

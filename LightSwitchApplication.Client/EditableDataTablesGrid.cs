@@ -45,8 +45,7 @@ namespace LightSwitchApplication
             
             private static bool __EditableDataTablesGrid_InvokeSavingEvent(EditableDataTablesGrid s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             private static void __EditableDataTablesGrid_InvokeSavedEvent(EditableDataTablesGrid s)
@@ -55,8 +54,7 @@ namespace LightSwitchApplication
             
             private static bool __EditableDataTablesGrid_InvokeClosingEvent(EditableDataTablesGrid s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             private static void __EditableDataTablesGrid_InvokeCreated(EditableDataTablesGrid s)
@@ -69,8 +67,7 @@ namespace LightSwitchApplication
             
             private static bool __EditableDataTablesGrid_InvokeSaveErrorEvent(EditableDataTablesGrid s, global::System.Exception ex)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             /// <summary>

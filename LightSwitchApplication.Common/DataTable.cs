@@ -141,8 +141,7 @@ namespace LightSwitchApplication
 			
 			private static bool __DataTable_AllowSaveWithErrors(global::LightSwitchApplication.DataTable e)
 			{
-				bool result = false;
-				return result;
+				return false;
 			}
 			
 			public DetailsClass()
@@ -230,8 +229,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.DataTable e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _Id_Validate(global::LightSwitchApplication.DataTable e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -262,8 +260,7 @@ namespace LightSwitchApplication
 				
 				private static bool _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.DataTable e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _RowVersion_Validate(global::LightSwitchApplication.DataTable e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -294,8 +291,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Header_ComputeIsReadOnly(global::LightSwitchApplication.DataTable e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _Header_Validate(global::LightSwitchApplication.DataTable e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -326,8 +322,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Content_ComputeIsReadOnly(global::LightSwitchApplication.DataTable e)
 				{
-					bool result = false;
-					return result;
+					return false;
 				}
 				
 				private static void _Content_Validate(global::LightSwitchApplication.DataTable e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
