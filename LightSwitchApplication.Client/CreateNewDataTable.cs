@@ -87,7 +87,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<CreateNewDataTable, CreateNewDataTable.DetailsClass, DataTable>.Entry __DataTableEntry = PropertySetProperties.DataTableProperty;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<CreateNewDataTable, CreateNewDataTable.DetailsClass, DataTable>.Entry __DataTablePropertyEntry = PropertySetProperties.DataTableProperty;
             }
             
             private static void __CreateNewDataTable_InvokeInitializeDataWorkspace(CreateNewDataTable s, List<IDataService> saveChangesTo)

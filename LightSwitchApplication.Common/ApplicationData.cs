@@ -71,7 +71,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.DataTable>.Entry DataTables_SinglePropertyEntry = ApplicationData.DetailsClass.MethodSetProperties.DataTables_Single;
+                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.DataTable>.Entry DataTables_SingleMethodEntry = ApplicationData.DetailsClass.MethodSetProperties.DataTables_Single;
                 Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.DataTable>.Entry DataTablesPropertyEntry = ApplicationData.DetailsClass.PropertySetProperties.DataTables;
             }
             
